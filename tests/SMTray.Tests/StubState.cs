@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+// The stand-ins' state, the working folder and the forms are shared by the whole process.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SMTray.Tests
+{
+    // A test's own $STUB_STATE folder, as stubs/start.sh gives the program; the forms left open are
+    // closed with it.
+    sealed class StubState : IDisposable
+    {
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        public StubState()
+        {
+            Directory.CreateDirectory(Dir);
+            Environment.SetEnvironmentVariable("STUB_STATE", Dir);
+            Write("model", "X0000");
+        }
+
+        public void Write(string name, string text)
+        {
+            File.WriteAllText(Path.Combine(Dir, name), text);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+            Environment.SetEnvironmentVariable("STUB_STATE", null);
+            Directory.Delete(Dir, true);
+        }
+    }
+
+    static class Ui
+    {
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        // Handles window messages until the condition holds or the time is up.
+        public static bool PumpUntil(Func<bool> condition, double seconds)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition() && watch.Elapsed.TotalSeconds < seconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return condition();
+        }
+
+        // What Program.Main does, and the messages that follow until the form has hidden itself.
+        public static SMtrayForm1 Start()
+        {
+            SMtrayForm1 form = new SMtrayForm1();
+            form.Show();
+            PumpUntil(() => false, 0.3);
+            return form;
+        }
+
+        // A click on the tray icon, as the system tray reports it.
+        public static void Click(NotifyIcon icon, MouseButtons button)
+        {
+            typeof(NotifyIcon).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(icon, new object[] { new MouseEventArgs(button, 1, 0, 0, 0) });
+        }
+
+        public static List<Gform590.Form1> ManagerWindows()
+        {
+            return Application.OpenForms.OfType<Gform590.Form1>().ToList();
+        }
+    }
+}
