@@ -45,6 +45,52 @@ namespace SMTray.Tests
             Assert.True(form.IsDisposed);
         }
 
+        [Fact]
+        public void LeftClickOpensTheManagerWindowAndASecondClosesIt()
+        {
+            SMtrayForm1 form = Ui.Start();
+            NotifyIcon icon = Ui.Get<NotifyIcon>(form, "SMtrayNotify");
+
+            Ui.Click(icon, MouseButtons.Left);
+            Gform590.Form1 manager = Assert.Single(Ui.ManagerWindows());
+            Assert.True(Ui.PumpUntil(() => manager.Visible, 2));
+
+            Ui.Click(icon, MouseButtons.Left);
+            Assert.True(Ui.PumpUntil(() => manager.IsDisposed, 5));
+            Assert.Empty(Ui.ManagerWindows());
+        }
+
+        [Fact]
+        public void OtherButtonsNeitherOpenNorCloseTheManagerWindow()
+        {
+            SMtrayForm1 form = Ui.Start();
+            NotifyIcon icon = Ui.Get<NotifyIcon>(form, "SMtrayNotify");
+
+            Ui.Click(icon, MouseButtons.Right);
+            Assert.Empty(Ui.ManagerWindows());
+
+            Ui.Click(icon, MouseButtons.Left);
+            Gform590.Form1 manager = Assert.Single(Ui.ManagerWindows());
+            Ui.PumpUntil(() => false, 0.5);
+            Ui.Click(icon, MouseButtons.Right);
+            Ui.PumpUntil(() => false, 1);
+            Assert.False(manager.IsDisposed);
+            Assert.Single(Ui.ManagerWindows());
+        }
+
+        [Fact]
+        public void EnableSmartManagerOpensANewManagerWindowEveryTime()
+        {
+            SMtrayForm1 form = Ui.Start();
+            ToolStripMenuItem enable = Ui.Get<ToolStripMenuItem>(form, "EnableSMItem");
+
+            enable.PerformClick();
+            Ui.PumpUntil(() => false, 0.5);
+            enable.PerformClick();
+
+            Assert.Equal(2, Ui.ManagerWindows().Count(manager => manager.Visible));
+        }
+
         [Theory]
         [InlineData("M1022A", true)]
         [InlineData("M102", false)]

@@ -14,7 +14,7 @@ using Xunit;
 namespace SMTray.Tests
 {
     // A test's own $STUB_STATE folder, as stubs/start.sh gives the program; the forms left open are
-    // closed with it.
+    // closed with it, the tray form by its own Exit.
     sealed class StubState : IDisposable
     {
         public readonly string Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -33,6 +33,9 @@ namespace SMTray.Tests
 
         public void Dispose()
         {
+            // The program's own Exit stops the dock timer, which would tick on into the next test.
+            foreach (SMtrayForm1 tray in Application.OpenForms.OfType<SMtrayForm1>().ToList())
+                Ui.Get<ToolStripMenuItem>(tray, "ExitSMItem").PerformClick();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
             Environment.SetEnvironmentVariable("STUB_STATE", null);
