@@ -8,4 +8,6 @@ if [ -z "$STUB_STATE" ]; then
 fi
 export STUB_STATE
 cd "$STUB_STATE" || exit 1
-exec mono "$top/003_SMTray/bin/Debug/net48/SMTray.exe"
+# DisplaySwitch.exe runs in C:\Windows\System32\, which Mono finds relative to this folder.
+mkdir -p 'C:/Windows/System32\'
+PATH="$top/stubs:$PATH" exec mono "$top/003_SMTray/bin/Debug/net48/SMTray.exe"

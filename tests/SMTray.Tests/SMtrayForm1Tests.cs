@@ -102,5 +102,26 @@ namespace SMTray.Tests
 
             Assert.Equal(started, Ui.Get<Timer>(form, "DockTimer").Enabled);
         }
+
+        [Theory]
+        [InlineData("1", "1 1 1", true)]
+        [InlineData("1", "1 1 2", true)]
+        [InlineData("1", "1 2 4", true)]
+        [InlineData("1", "1 2 3", false)]
+        [InlineData("0", "1 1 2", false)]
+        public void DockTimerSwitchesToTheExternalDisplayOnlyWhenDockedInModeOneTwoOrFour(string dock, string display, bool switched)
+        {
+            state.Write("model", "M1022");
+            state.Write("dock", dock);
+            state.Write("display", display);
+            string switchLog = Path.Combine(state.Dir, "switch");
+
+            SMtrayForm1 form = Ui.Start();
+
+            Assert.Equal(switched, Ui.PumpUntil(() => File.Exists(switchLog), switched ? 10 : 2.5));
+            if (switched)
+                Assert.Equal("/external", File.ReadAllText(switchLog).Trim());
+            Assert.True(Ui.Get<Timer>(form, "DockTimer").Enabled);
+        }
     }
 }

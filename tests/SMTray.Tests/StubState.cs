@@ -13,16 +13,25 @@ using Xunit;
 
 namespace SMTray.Tests
 {
-    // A test's own $STUB_STATE folder, as stubs/start.sh gives the program; the forms left open are
-    // closed with it, the tray form by its own Exit.
+    // A test's own $STUB_STATE folder, set up as stubs/start.sh sets it up for the program; the
+    // forms left open are closed with it, the tray form by its own Exit.
     sealed class StubState : IDisposable
     {
+        private static readonly string Tests = AppDomain.CurrentDomain.BaseDirectory;
+
         public readonly string Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        static StubState()
+        {
+            string stubs = Path.GetFullPath(Path.Combine(Tests, "../../../../../stubs"));
+            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+        }
 
         public StubState()
         {
-            Directory.CreateDirectory(Dir);
+            Directory.CreateDirectory(Path.Combine(Dir, @"C:/Windows/System32\"));
             Environment.SetEnvironmentVariable("STUB_STATE", Dir);
+            Environment.CurrentDirectory = Dir;
             Write("model", "X0000");
         }
 
@@ -39,6 +48,7 @@ namespace SMTray.Tests
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
             Environment.SetEnvironmentVariable("STUB_STATE", null);
+            Environment.CurrentDirectory = Tests;
             Directory.Delete(Dir, true);
         }
     }
