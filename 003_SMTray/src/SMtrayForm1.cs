@@ -136,14 +136,16 @@ namespace SMTray
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * FROM Win32_ComputerSystem");
-            foreach (ManagementObject mo in searcher.Get())
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * FROM Win32_ComputerSystem"))
+            using (ManagementObjectCollection results = searcher.Get())
+            foreach (ManagementObject mo in results)
             {
                 // The model is cut to its first five characters, so any model name starting with
                 // "M1022" matches. If several rows are returned, the last one wins.
                 vModelid = mo["Model"].ToString();
                 if (vModelid.Length > 5)
                     vModelid = vModelid.Substring(0, 5);
+                mo.Dispose();
             }
 
             // The dock timer is only wired up for this model, and the exit handler checks the same
@@ -248,6 +250,7 @@ namespace SMTray
                         // This blocks the UI thread until DisplaySwitch exits, so the tray icon
                         // does not respond during the wait.
                         Enternalcmd.WaitForExit();
+                        Enternalcmd.Dispose();
                     }
                 }
             }
