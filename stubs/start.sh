@@ -10,4 +10,4 @@ export STUB_STATE
 cd "$STUB_STATE" || exit 1
 # DisplaySwitch.exe runs in C:\Windows\System32\, which Mono finds relative to this folder.
 mkdir -p 'C:/Windows/System32\'
-PATH="$top/stubs:$PATH" exec mono "$top/003_SMTray/bin/Debug/net48/SMTray.exe"
+PATH="$top/stubs:$PATH" exec mono "$top/SMTray/bin/Debug/net48/SMTray.exe"
