@@ -242,15 +242,15 @@ namespace SMTray
                     if (ConnectedMode == 1 || ConnectedMode == 2 || ConnectedMode == 4)
                     {
                         Thread.Sleep(3000);
-                        Process Enternalcmd = new Process();
-                        Enternalcmd.StartInfo.WorkingDirectory = @"C:\Windows\System32\";
-                        Enternalcmd.StartInfo.FileName = "DisplaySwitch.exe";
-                        Enternalcmd.StartInfo.Arguments = " /external";
-                        Enternalcmd.Start();
+                        Process ExternalCmd = new Process();
+                        ExternalCmd.StartInfo.WorkingDirectory = @"C:\Windows\System32\";
+                        ExternalCmd.StartInfo.FileName = "DisplaySwitch.exe";
+                        ExternalCmd.StartInfo.Arguments = " /external";
+                        ExternalCmd.Start();
                         // This blocks the UI thread until DisplaySwitch exits, so the tray icon
                         // does not respond during the wait.
-                        Enternalcmd.WaitForExit();
-                        Enternalcmd.Dispose();
+                        ExternalCmd.WaitForExit();
+                        ExternalCmd.Dispose();
                     }
                 }
             }
