@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace CYBERIO {
     public class MyUtil {
         // Delay in Seconds
-        public static void iDelay(int i) {
-            DateTime oDelayTime = DateTime.Now.AddSeconds(i);
+        public static void iDelay(int Seconds) {
+            DateTime oDelayTime = DateTime.Now.AddSeconds(Seconds);
             // Zero or negative input gives a deadline not after now, so nothing waits.
             while (DateTime.Compare(oDelayTime, DateTime.Now) > 0) {
                 // Handlers for queued window messages run here and may call this method again.
